@@ -1,0 +1,7 @@
+internal static class _SmallBasicStart
+{
+    static void Main()
+    {
+        _SmallBasicProgram._Main();
+    }
+}
