@@ -12,7 +12,7 @@ namespace Microsoft.SmallBasic.Library
 
         private Primitive(string value)
         {
-            this.value = value ?? "";
+            this.value = value;
         }
 
         public static implicit operator Primitive(string value)
