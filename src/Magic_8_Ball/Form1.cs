@@ -108,8 +108,13 @@ namespace Magic_8_Ball
             }
         }
 
+        bool shaking;
+
         void Button1_Click(System.Object sender, System.EventArgs e)
         {
+            if (shaking)
+                return;
+            shaking = true;
             VBMath.Randomize();
             var random = (int)Conversion.Int(20 * VBMath.Rnd() + 1);
             // Réglage des tailles de toutes les picture box
@@ -1037,6 +1042,7 @@ namespace Magic_8_Ball
                 PictureBox5.BringToFront();
                 PictureBox5.Image = Magic_8_Ball.My.Resources.Resources._20;
             }
+            shaking = false;
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,7 +27,11 @@ namespace Magic_8_Ball.Tests
             using (var form = new Form1())
             {
                 form.Show();
+                // A second click, queued while the shake runs, must not start a shake inside it.
+                Image answerAfterSecondClick = new Bitmap(1, 1);
+                form.BeginInvoke((Action)(() => { form.Button1.PerformClick(); answerAfterSecondClick = form.PictureBox5.Image; }));
                 form.Button1.PerformClick();
+                Assert.Null(answerAfterSecondClick);
                 Assert.NotNull(form.PictureBox5.Image);
                 Assert.Equal(0, form.Controls.GetChildIndex(form.PictureBox5));
                 Assert.All(new[] { form.PictureBox1, form.PictureBox2, form.PictureBox3, form.PictureBox4 }, box => Assert.Null(box.Image));
