@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
@@ -17,7 +15,7 @@ namespace Magic_8_Ball
             InitializeComponent();
         }
 
-        void Form1_Load(System.Object sender, System.EventArgs e)
+        void Form1_Load(object sender, EventArgs e)
         {
             // Dimensionner dynamiquement le formulaire si l'écran est plus petit
             var workingArea = Screen.FromControl(this).WorkingArea;
@@ -110,7 +108,7 @@ namespace Magic_8_Ball
 
         bool shaking;
 
-        void Button1_Click(System.Object sender, System.EventArgs e)
+        void Button1_Click(object sender, EventArgs e)
         {
             if (shaking)
                 return;
